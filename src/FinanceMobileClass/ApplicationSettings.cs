@@ -42,16 +42,16 @@ namespace FinanceMobile
 		public void LoadPaths()
 		{
 			// Struktura bazy danych
-			LicenceFile = FullPath + @"\Licence.key";
-			PaymentsSchemaFile = FullPath + @"\Payments.xsd";
-			PaymentsDatabaseFile = FullPath + @"\Payments.xml";
-			PaymentsExportFile = FullPath + @"\Payments.csv";
+			LicenceFile = Path.Combine(FullPath, "Licence.key");
+			PaymentsSchemaFile = Path.Combine(FullPath, "Payments.xsd");
+			PaymentsDatabaseFile = Path.Combine(FullPath, "Payments.xml");
+			PaymentsExportFile = Path.Combine(FullPath, "Payments.csv");
 
-			CategoriesSchemaFile = FullPath + @"\Categories.xsd";
-			CategoriesDatabaseFile = FullPath + @"\Categories.xml";
+			CategoriesSchemaFile = Path.Combine(FullPath, "Categories.xsd");
+			CategoriesDatabaseFile = Path.Combine(FullPath, "Categories.xml");
 
-			LookupsSchemaFile = FullPath + @"\Lookups.xsd";
-			LookupsDatabaseFile = FullPath + @"\Lookups.xml";
+			LookupsSchemaFile = Path.Combine(FullPath, "Lookups.xsd");
+			LookupsDatabaseFile = Path.Combine(FullPath, "Lookups.xml");
 		}
 
 		#endregion

@@ -481,7 +481,7 @@ namespace FinanceMobile
 		{
 			// Get selected payment
 			int intCurrentRow = dtgPayments.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < thePayments.theDatabase.Tables["Payments"].Rows.Count)
 			{
 				CurrentPayment = thePayments.theDatabase.Tables["Payments"].Rows[intCurrentRow];	
 				if (DialogRoutines.ShowQuestion("Usuwanie płatności", "Czy chcesz usunąć zaznaczoną płatność?", 
@@ -502,7 +502,7 @@ namespace FinanceMobile
 		{
 			// Get selected payment
 			int intCurrentRow = dtgPayments.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < thePayments.theDatabase.Tables["Payments"].Rows.Count)
 			{
 				// Store current payment
 				CurrentPayment = thePayments.theDatabase.Tables["Payments"].Rows[intCurrentRow];	
@@ -631,7 +631,7 @@ namespace FinanceMobile
 		private void btnPaymentTitlesModify_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgPaymentTitles.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Titles"].Rows.Count)
 			{
 				// Store current title
 				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].Rows[intCurrentRow];	
@@ -654,7 +654,7 @@ namespace FinanceMobile
 		private void btnPaymentTitlesDelete_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgPaymentTitles.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Titles"].Rows.Count)
 			{
 				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].Rows[intCurrentRow];	
 				if (DialogRoutines.ShowQuestion("Usuwanie szablonu", "Czy chcesz usunąć zaznaczony szablon?", 
@@ -789,7 +789,7 @@ namespace FinanceMobile
 		private void btnContactsModify_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgContacts.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Contacts"].Rows.Count)
 			{
 				// Store current title
 				CurrentContact = theLookups.theDatabase.Tables["Contacts"].Rows[intCurrentRow];	
@@ -809,7 +809,7 @@ namespace FinanceMobile
 		private void btnCategoriesModify_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgCategories.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theCategories.theDatabase.Tables["Categories"].Rows.Count)
 			{
 				// Store current title
 				CurrentCategory = theCategories.theDatabase.Tables["Categories"].Rows[intCurrentRow];	
@@ -829,7 +829,7 @@ namespace FinanceMobile
 		private void btnContactsDelete_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgContacts.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Contacts"].Rows.Count)
 			{
 				CurrentContact = theLookups.theDatabase.Tables["Contacts"].Rows[intCurrentRow];	
 				if (DialogRoutines.ShowQuestion("Usuwanie kontrahenta", "Czy chcesz usunąć zaznaczonego kontrahenta?", 
@@ -848,7 +848,7 @@ namespace FinanceMobile
 		private void btnCategoriesDelete_Click(object sender, System.EventArgs e)
 		{
 			int intCurrentRow = dtgCategories.CurrentRowIndex;
-			if (intCurrentRow >= 0)
+			if (intCurrentRow >= 0 && intCurrentRow < theCategories.theDatabase.Tables["Categories"].Rows.Count)
 			{
 				CurrentCategory = theCategories.theDatabase.Tables["Categories"].Rows[intCurrentRow];	
 				if (DialogRoutines.ShowQuestion("Usuwanie kategorii", "Czy chcesz usunąć zaznaczoną kategorię?", 
