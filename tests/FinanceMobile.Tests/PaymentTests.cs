@@ -1,4 +1,10 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FinanceMobile.Tests
@@ -11,14 +17,7 @@ namespace FinanceMobile.Tests
 			Assert.Same(Form.pnlPayments, frmDefault.theCurrentPanel);
 			Assert.True(Form.pnlPayments.Visible);
 
-			Form.btnPaymentsCreate.PerformClick();
-			Assert.Same(Form.pnlPayment, frmDefault.theCurrentPanel);
-			Form.txtPaymentTitle.Text = "Zakupy";
-			Form.txtPaymentCategory.Text = "Jedzenie";
-			Form.txtPaymentContact.Text = "Lidl";
-			Form.txtPaymentValue1.Value = 12;
-			Form.txtPaymentValue2.Value = 50;
-			Form.btnPaymentSave.PerformClick();
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
 
 			Assert.Same(Form.pnlPayments, frmDefault.theCurrentPanel);
 			var payment = Data("Payments.xml").Elements("Payments").Single();
@@ -27,6 +26,100 @@ namespace FinanceMobile.Tests
 			Assert.Equal("Jedzenie", (string)payment.Element("PaymentCategory"));
 			Assert.Equal("Gotówka", (string)payment.Element("PaymentMethod"));
 			Assert.Equal(-12.5m, (decimal)payment.Element("PaymentValue"));
+		}
+
+		[Fact]
+		public void ChangeSavesTheChosenPaymentInPlace()
+		{
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
+			AddPayment("Gazeta", "Kiosk Ruchu", "Czasopisma");
+
+			Form.dtgPayments.CurrentRowIndex = 1;
+			Form.btnPaymentsModify.PerformClick();
+			Assert.Same(Form.pnlPayment, frmDefault.theCurrentPanel);
+			Assert.Equal("Gazeta", Form.txtPaymentTitle.Text);
+			Form.txtPaymentTitle.Text = "Tygodnik";
+			Form.btnPaymentSave.PerformClick();
+
+			Assert.Equal(new[] { "Zakupy", "Tygodnik" }, Names("Payments.xml", "Payments", "PaymentTitle"));
+		}
+
+		[Fact]
+		public void DeleteRemovesThePaymentOnlyWhenAnsweredYes()
+		{
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
+			Form.dtgPayments.CurrentRowIndex = 0;
+
+			Assert.Equal("Usuwanie płatności", Answer(DialogResult.No, Form.btnPaymentsDelete.PerformClick));
+			Assert.Single(Names("Payments.xml", "Payments", "PaymentTitle"));
+
+			Assert.Equal("Usuwanie płatności", Answer(DialogResult.Yes, Form.btnPaymentsDelete.PerformClick));
+			Assert.Empty(Names("Payments.xml", "Payments", "PaymentTitle"));
+		}
+
+		[Fact]
+		public void ClosingExportsPaymentsToCsv()
+		{
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
+
+			// Polska kultura: kwota z przecinkiem musi trafić do pliku z kropką
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+			try { Form.Close(); }
+			finally { Thread.CurrentThread.CurrentCulture = culture; }
+
+			Assert.Equal(new[] {
+				"\"ID\",\"PaymentTitle\",\"PaymentDate\",\"PaymentContact\",\"PaymentCategory\",\"PaymentMethod\",\"PaymentValue\"",
+				"\"0\",\"Zakupy\",\"2026/03/05\",\"Lidl\",\"Jedzenie\",\"Gotówka\",\"-12.5\"" },
+				File.ReadAllLines(Path.Combine(Folder, "Payments.csv")));
+		}
+
+		[Fact]
+		public void NewWindowListsWhatThePreviousSaved()
+		{
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
+			Form.Close();
+
+			Form = Open();
+			Assert.Equal(1, ((DataView)Form.dtgPayments.DataSource).Count);
+			Form.btnPaymentsCreate.PerformClick();
+			Assert.Equal(new object[] { "Zakupy" }, Form.txtPaymentTitle.Items.Cast<object>());
+			Assert.Equal(new object[] { "Lidl" }, Form.txtPaymentContact.Items.Cast<object>());
+			Assert.Equal(new object[] { "Jedzenie" }, Form.txtPaymentCategory.Items.Cast<object>());
+			Form.btnPaymentCancel.PerformClick();
+
+			AddPayment("Gazeta", "Kiosk Ruchu", "Czasopisma");
+			Assert.Equal(2, Names("Payments.xml", "Payments", "ID").Distinct().Count());
+		}
+
+		[Fact]
+		public void MenuFollowsThePanel()
+		{
+			MenuItem browse = Form.mnuPayment.MenuItems[0];
+			Assert.Equal("Lista płatności", browse.Text);
+			Assert.False(browse.Enabled);
+			Assert.True(Form.mnuPaymentCreate.Enabled && Form.mnuPaymentModify.Enabled && Form.mnuPaymentDelete.Enabled);
+
+			Form.mnuPaymentCreate.PerformClick();
+			Assert.Same(Form.pnlPayment, frmDefault.theCurrentPanel);
+			Assert.True(browse.Enabled);
+			Assert.False(Form.mnuPaymentCreate.Enabled || Form.mnuPaymentModify.Enabled || Form.mnuPaymentDelete.Enabled);
+
+			browse.PerformClick();
+			Assert.Same(Form.pnlPayments, frmDefault.theCurrentPanel);
+			Assert.False(browse.Enabled);
+		}
+
+		[Fact]
+		public void AboutShowsVersionAndLogoShowsScreenParameters()
+		{
+			Form.mnuHelpAbout.PerformClick();
+			Assert.Same(Form.pnlInformation, frmDefault.theCurrentPanel);
+			Assert.Equal("Wersja " + typeof(frmDefault).Assembly.GetName().Version, Form.lblVersionHeader.Text);
+			Assert.Equal("Parametry ekranu", Answer(DialogResult.OK, () => Click(Form.imgInformationLogo)));
+
+			Form.btnInformationClose.PerformClick();
+			Assert.Same(Form.pnlPayments, frmDefault.theCurrentPanel);
 		}
 	}
 }
