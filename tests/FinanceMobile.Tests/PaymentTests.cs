@@ -34,7 +34,9 @@ namespace FinanceMobile.Tests
 			AddPayment("Zakupy", "Lidl", "Jedzenie");
 			AddPayment("Gazeta", "Kiosk Ruchu", "Czasopisma");
 
-			Form.dtgPayments.CurrentRowIndex = 1;
+			// Lista posortowana kliknięciem w nagłówek "Tytuł": wiersz 0 to "Gazeta"
+			((DataView)Form.dtgPayments.DataSource).Sort = "PaymentTitle";
+			Form.dtgPayments.CurrentRowIndex = 0;
 			Form.btnPaymentsModify.PerformClick();
 			Assert.Same(Form.pnlPayment, frmDefault.theCurrentPanel);
 			Assert.Equal("Gazeta", Form.txtPaymentTitle.Text);
@@ -48,13 +50,15 @@ namespace FinanceMobile.Tests
 		public void DeleteRemovesThePaymentOnlyWhenAnsweredYes()
 		{
 			AddPayment("Zakupy", "Lidl", "Jedzenie");
+			AddPayment("Gazeta", "Kiosk Ruchu", "Czasopisma");
+			((DataView)Form.dtgPayments.DataSource).Sort = "PaymentTitle";
 			Form.dtgPayments.CurrentRowIndex = 0;
 
 			Assert.Equal("Usuwanie płatności", Answer(DialogResult.No, Form.btnPaymentsDelete.PerformClick));
-			Assert.Single(Names("Payments.xml", "Payments", "PaymentTitle"));
+			Assert.Equal(2, Names("Payments.xml", "Payments", "PaymentTitle").Length);
 
 			Assert.Equal("Usuwanie płatności", Answer(DialogResult.Yes, Form.btnPaymentsDelete.PerformClick));
-			Assert.Empty(Names("Payments.xml", "Payments", "PaymentTitle"));
+			Assert.Equal(new[] { "Zakupy" }, Names("Payments.xml", "Payments", "PaymentTitle"));
 		}
 
 		[Fact]

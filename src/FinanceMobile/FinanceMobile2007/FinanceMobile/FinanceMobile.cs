@@ -483,7 +483,7 @@ namespace FinanceMobile
 			int intCurrentRow = dtgPayments.CurrentRowIndex;
 			if (intCurrentRow >= 0 && intCurrentRow < thePayments.theDatabase.Tables["Payments"].Rows.Count)
 			{
-				CurrentPayment = thePayments.theDatabase.Tables["Payments"].Rows[intCurrentRow];	
+				CurrentPayment = thePayments.theDatabase.Tables["Payments"].DefaultView[intCurrentRow].Row;	
 				if (DialogRoutines.ShowQuestion("Usuwanie płatności", "Czy chcesz usunąć zaznaczoną płatność?", 
 					DialogRoutines.QuestionType.qtYesNo, DialogRoutines.DefaultButton.dbSecond))
 				{
@@ -505,7 +505,7 @@ namespace FinanceMobile
 			if (intCurrentRow >= 0 && intCurrentRow < thePayments.theDatabase.Tables["Payments"].Rows.Count)
 			{
 				// Store current payment
-				CurrentPayment = thePayments.theDatabase.Tables["Payments"].Rows[intCurrentRow];	
+				CurrentPayment = thePayments.theDatabase.Tables["Payments"].DefaultView[intCurrentRow].Row;	
 
 				// Insert data into controls
 				txtPaymentTitle.Text = CurrentPayment["PaymentTitle"].ToString();
@@ -634,7 +634,7 @@ namespace FinanceMobile
 			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Titles"].Rows.Count)
 			{
 				// Store current title
-				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].Rows[intCurrentRow];	
+				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].DefaultView[intCurrentRow].Row;	
 
 				// Insert data into controls
 				txtPaymentTitleTitle.Text = CurrentTemplate["TitleName"].ToString();
@@ -656,7 +656,7 @@ namespace FinanceMobile
 			int intCurrentRow = dtgPaymentTitles.CurrentRowIndex;
 			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Titles"].Rows.Count)
 			{
-				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].Rows[intCurrentRow];	
+				CurrentTemplate = theLookups.theDatabase.Tables["Titles"].DefaultView[intCurrentRow].Row;	
 				if (DialogRoutines.ShowQuestion("Usuwanie szablonu", "Czy chcesz usunąć zaznaczony szablon?", 
 					DialogRoutines.QuestionType.qtYesNo, DialogRoutines.DefaultButton.dbSecond))
 				{
@@ -792,7 +792,7 @@ namespace FinanceMobile
 			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Contacts"].Rows.Count)
 			{
 				// Store current title
-				CurrentContact = theLookups.theDatabase.Tables["Contacts"].Rows[intCurrentRow];	
+				CurrentContact = theLookups.theDatabase.Tables["Contacts"].DefaultView[intCurrentRow].Row;	
 
 				// Insert data into controls
 				txtContactName.Text = CurrentContact["ContactName"].ToString();
@@ -812,7 +812,7 @@ namespace FinanceMobile
 			if (intCurrentRow >= 0 && intCurrentRow < theCategories.theDatabase.Tables["Categories"].Rows.Count)
 			{
 				// Store current title
-				CurrentCategory = theCategories.theDatabase.Tables["Categories"].Rows[intCurrentRow];	
+				CurrentCategory = theCategories.theDatabase.Tables["Categories"].DefaultView[intCurrentRow].Row;	
 
 				// Insert data into controls
 				txtCategoryName.Text = CurrentCategory["CategoryName"].ToString();
@@ -831,7 +831,7 @@ namespace FinanceMobile
 			int intCurrentRow = dtgContacts.CurrentRowIndex;
 			if (intCurrentRow >= 0 && intCurrentRow < theLookups.theDatabase.Tables["Contacts"].Rows.Count)
 			{
-				CurrentContact = theLookups.theDatabase.Tables["Contacts"].Rows[intCurrentRow];	
+				CurrentContact = theLookups.theDatabase.Tables["Contacts"].DefaultView[intCurrentRow].Row;	
 				if (DialogRoutines.ShowQuestion("Usuwanie kontrahenta", "Czy chcesz usunąć zaznaczonego kontrahenta?", 
 					DialogRoutines.QuestionType.qtYesNo, DialogRoutines.DefaultButton.dbSecond))
 				{
@@ -850,7 +850,7 @@ namespace FinanceMobile
 			int intCurrentRow = dtgCategories.CurrentRowIndex;
 			if (intCurrentRow >= 0 && intCurrentRow < theCategories.theDatabase.Tables["Categories"].Rows.Count)
 			{
-				CurrentCategory = theCategories.theDatabase.Tables["Categories"].Rows[intCurrentRow];	
+				CurrentCategory = theCategories.theDatabase.Tables["Categories"].DefaultView[intCurrentRow].Row;	
 				if (DialogRoutines.ShowQuestion("Usuwanie kategorii", "Czy chcesz usunąć zaznaczoną kategorię?", 
 					DialogRoutines.QuestionType.qtYesNo, DialogRoutines.DefaultButton.dbSecond))
 				{
