@@ -25,7 +25,7 @@ namespace FinanceMobile.Tests
 			Assert.False(Form.chkPaymentExpense.Checked);
 
 			frmDefault.DecomposeValue("dużo", Form.txtPaymentValue1, Form.txtPaymentValue2, Form.chkPaymentExpense);
-			Assert.Equal(new[] { 1000m, 0m }, new[] { Form.txtPaymentValue1.Value, Form.txtPaymentValue2.Value });
+			Assert.Equal(new[] { 0m, 0m }, new[] { Form.txtPaymentValue1.Value, Form.txtPaymentValue2.Value });
 		}
 
 		[Fact]

@@ -312,6 +312,7 @@ namespace FinanceMobile
 			catch (Exception ex)
 			{
 				DialogRoutines.ShowWarning("Problem bazy danych",String.Format("Inicjalizacja bazy danych płatności nie powiodła się. [{0}].",ex.Message));
+				this.BeginInvoke(new MethodInvoker(this.Close));
 				return;
 			}
 			#endregion
@@ -324,6 +325,7 @@ namespace FinanceMobile
 			catch (Exception ex)
 			{
 				DialogRoutines.ShowWarning("Problem bazy danych",String.Format("Inicjalizacja bazy danych kategorii nie powiodła się. [{0}].",ex.Message));
+				this.BeginInvoke(new MethodInvoker(this.Close));
 				return;
 			}
 			#endregion
@@ -336,6 +338,7 @@ namespace FinanceMobile
 			catch (Exception ex)
 			{
 				DialogRoutines.ShowWarning("Problem bazy danych",String.Format("Inicjalizacja bazy danych słowników nie powiodła się. [{0}].",ex.Message));
+				this.BeginInvoke(new MethodInvoker(this.Close));
 				return;
 			}
 			#endregion
@@ -577,7 +580,7 @@ namespace FinanceMobile
 			bool boolClose = true;
 			try
 			{
-				thePayments.SaveData(theSettings.PaymentsExportFile);
+				if (thePayments != null) thePayments.SaveData(theSettings.PaymentsExportFile);
 			}
 			catch (Exception)
 			{
@@ -1032,7 +1035,7 @@ namespace FinanceMobile
 			}
 			catch
 			{
-				decValue = 1000;
+				decValue = 0;
 			}
 			if (decValue < 0)
 			{
@@ -1091,7 +1094,7 @@ namespace FinanceMobile
 			thePanel.Visible = true;
 
 			// Hide current panel, if exists
-			if (theCurrentPanel != null)
+			if (theCurrentPanel != null && theCurrentPanel != thePanel)
 			{
 				theCurrentPanel.Visible = false;
 			}
