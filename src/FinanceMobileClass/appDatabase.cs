@@ -42,6 +42,8 @@ namespace FinanceMobile
 				if (File.Exists(theDataSetDatabaseFileName))
 				{	
 					theDataSet.ReadXml(theDataSetDatabaseFileName);
+					// Wczytane rekordy to stan zapisany, do którego wraca CancelRecord
+					theDataSet.AcceptChanges();
 				}
 				else
 				{
@@ -50,7 +52,8 @@ namespace FinanceMobile
 			}
 			catch
 			{
-				
+				// Pusta baza nadpisałaby przy zapisie dane z pliku, którego nie udało się odczytać
+				if (File.Exists(theDataSetDatabaseFileName)) throw;
 			}
 		}
 
@@ -151,7 +154,7 @@ namespace FinanceMobile
 		{
 			try
 			{
-				theDataSet.Reset();
+				theDataSet.RejectChanges();
 				return true;
 			}
 			catch
@@ -190,15 +193,15 @@ namespace FinanceMobile
 					theRecord = "";
 
 					theRecord += "\"" + eRow["ID"] + "\",";
-					theRecord += "\"" + eRow["PaymentTitle"] + "\",";
+					theRecord += "\"" + eRow["PaymentTitle"].ToString().Replace("\"", "\"\"") + "\",";
 					theRecord += "\"" + String.Format("{0:yyyy}/{1:MM}/{2:dd}", 
 						Convert.ToDateTime(eRow["PaymentDate"]),
 						Convert.ToDateTime(eRow["PaymentDate"]),
 						Convert.ToDateTime(eRow["PaymentDate"])) + "\",";
-					theRecord += "\"" + eRow["PaymentContact"] + "\",";
-					theRecord += "\"" + eRow["PaymentCategory"] + "\",";
-					theRecord += "\"" + eRow["PaymentMethod"] + "\",";
-					theRecord += "\"" + String.Format("{0}", Convert.ToSingle(eRow["PaymentValue"],
+					theRecord += "\"" + eRow["PaymentContact"].ToString().Replace("\"", "\"\"") + "\",";
+					theRecord += "\"" + eRow["PaymentCategory"].ToString().Replace("\"", "\"\"") + "\",";
+					theRecord += "\"" + eRow["PaymentMethod"].ToString().Replace("\"", "\"\"") + "\",";
+					theRecord += "\"" + String.Format("{0}", Convert.ToDecimal(eRow["PaymentValue"],
 						theCommaInfo)).Replace(",",".") + "\"";
 
 					theWriter.WriteLine(theRecord);

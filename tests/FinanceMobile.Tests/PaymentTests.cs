@@ -29,6 +29,19 @@ namespace FinanceMobile.Tests
 		}
 
 		[Fact]
+		public void BrokenDataFileStopsStartAndStaysAsItWas()
+		{
+			Form.Close();
+			string file = Path.Combine(Folder, "Payments.xml");
+			File.WriteAllText(file, "<MeFi><Payments><ID>0</ID>");
+
+			Assert.Equal("Problem bazy danych", Answer(DialogResult.OK, () => Form = Open()));
+			Application.DoEvents();
+			Assert.True(Form.IsDisposed);
+			Assert.Equal("<MeFi><Payments><ID>0</ID>", File.ReadAllText(file));
+		}
+
+		[Fact]
 		public void ChangeSavesTheChosenPaymentInPlace()
 		{
 			AddPayment("Zakupy", "Lidl", "Jedzenie");
@@ -64,6 +77,11 @@ namespace FinanceMobile.Tests
 		[Fact]
 		public void ClosingExportsPaymentsToCsv()
 		{
+			// Kwota z pliku danych o ośmiu cyfrach znaczących trafia do pliku bez zaokrąglenia
+			Form.Close();
+			File.WriteAllText(Path.Combine(Folder, "Payments.xml"), "<MeFi><Payments><ID>0</ID><PaymentTitle>Samochód</PaymentTitle>" +
+				"<PaymentDate>2026-03-01T00:00:00</PaymentDate><PaymentValue>-123456.78</PaymentValue></Payments></MeFi>");
+			Form = Open();
 			AddPayment("Zakupy", "Lidl", "Jedzenie");
 
 			// Polska kultura: kwota z przecinkiem musi trafić do pliku z kropką
@@ -74,7 +92,8 @@ namespace FinanceMobile.Tests
 
 			Assert.Equal(new[] {
 				"\"ID\",\"PaymentTitle\",\"PaymentDate\",\"PaymentContact\",\"PaymentCategory\",\"PaymentMethod\",\"PaymentValue\"",
-				"\"0\",\"Zakupy\",\"2026/03/05\",\"Lidl\",\"Jedzenie\",\"Gotówka\",\"-12.5\"" },
+				"\"0\",\"Samochód\",\"2026/03/01\",\"\",\"\",\"\",\"-123456.78\"",
+				"\"1\",\"Zakupy\",\"2026/03/05\",\"Lidl\",\"Jedzenie\",\"Gotówka\",\"-12.5\"" },
 				File.ReadAllLines(Path.Combine(Folder, "Payments.csv")));
 		}
 

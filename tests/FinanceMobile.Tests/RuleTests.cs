@@ -1,3 +1,4 @@
+using System.Data;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -41,6 +42,20 @@ namespace FinanceMobile.Tests
 			Assert.Single(Names("Lookups.xml", "Titles", "TitleName"));
 			Assert.Single(Names("Lookups.xml", "Contacts", "ContactName"));
 			Assert.Single(Names("Categories.xml", "Categories", "CategoryName"));
+		}
+
+		[Fact]
+		public void CancelRecordDropsOnlyWhatWasNotSaved()
+		{
+			AddPayment("Zakupy", "Lidl", "Jedzenie");
+			appDatabase payments = new appDatabase(Path.Combine(Folder, "Payments.xsd"), Path.Combine(Folder, "Payments.xml"));
+			DataRow payment = payments.theDatabase.Tables["Payments"].Rows[0];
+			payment["PaymentTitle"] = "Gazeta";
+
+			Assert.True(payments.CancelRecord());
+			Assert.Equal("Zakupy", payment["PaymentTitle"]);
+			Assert.True(payments.SaveRecord());
+			Assert.Equal(new[] { "Zakupy" }, Names("Payments.xml", "Payments", "PaymentTitle"));
 		}
 
 		[Fact]
