@@ -46,7 +46,7 @@ namespace FinanceMobile
 		public System.Windows.Forms.MenuItem mnuPayment1;
 		public System.Windows.Forms.MenuItem mnuHelp;
 		public System.Windows.Forms.MenuItem mnuHelpTopics;
-		public System.Windows.Forms.MenuItem menuItem7;
+		public System.Windows.Forms.MenuItem mnuHelp1;
 		public System.Windows.Forms.MenuItem mnuHelpAbout;
 		public System.Windows.Forms.Panel pnlPayments;
 		public System.Windows.Forms.DataGrid dtgPayments;
@@ -103,9 +103,9 @@ namespace FinanceMobile
 		public System.Windows.Forms.PictureBox btnPaymentTitleClose;
 		public System.Windows.Forms.CheckBox chkPaymentTitleExpense;
 		public System.Windows.Forms.Label lblPaymentTitleValue;
-		public System.Windows.Forms.Label label2;
+		public System.Windows.Forms.Label lblPaymentTitleValue2;
 		public System.Windows.Forms.NumericUpDown txtPaymentTitleValue2;
-		public System.Windows.Forms.Label label3;
+		public System.Windows.Forms.Label lblPaymentTitleValue1;
 		public System.Windows.Forms.NumericUpDown txtPaymentTitleValue1;
 		public System.Windows.Forms.Label lblPaymentTitleContact;
 		public System.Windows.Forms.ComboBox txtPaymentTitleContact;
@@ -1148,7 +1148,7 @@ namespace FinanceMobile
 			this.mnuPaymentClose = new System.Windows.Forms.MenuItem();
 			this.mnuHelp = new System.Windows.Forms.MenuItem();
 			this.mnuHelpTopics = new System.Windows.Forms.MenuItem();
-			this.menuItem7 = new System.Windows.Forms.MenuItem();
+			this.mnuHelp1 = new System.Windows.Forms.MenuItem();
 			this.mnuHelpAbout = new System.Windows.Forms.MenuItem();
 			this.pnlPayments = new System.Windows.Forms.Panel();
 			this.lblPaymentsHeader = new System.Windows.Forms.Label();
@@ -1202,9 +1202,9 @@ namespace FinanceMobile
 			this.btnPaymentTitleClose = new System.Windows.Forms.PictureBox();
 			this.chkPaymentTitleExpense = new System.Windows.Forms.CheckBox();
 			this.lblPaymentTitleValue = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.lblPaymentTitleValue2 = new System.Windows.Forms.Label();
 			this.txtPaymentTitleValue2 = new System.Windows.Forms.NumericUpDown();
-			this.label3 = new System.Windows.Forms.Label();
+			this.lblPaymentTitleValue1 = new System.Windows.Forms.Label();
 			this.txtPaymentTitleValue1 = new System.Windows.Forms.NumericUpDown();
 			this.lblPaymentTitleContact = new System.Windows.Forms.Label();
 			this.txtPaymentTitleContact = new System.Windows.Forms.ComboBox();
@@ -1299,7 +1299,7 @@ namespace FinanceMobile
 			// mnuHelp
 			// 
 			this.mnuHelp.MenuItems.Add(this.mnuHelpTopics);
-			this.mnuHelp.MenuItems.Add(this.menuItem7);
+			this.mnuHelp.MenuItems.Add(this.mnuHelp1);
 			this.mnuHelp.MenuItems.Add(this.mnuHelpAbout);
 			this.mnuHelp.Text = "Pomoc";
 			// 
@@ -1308,9 +1308,9 @@ namespace FinanceMobile
 			this.mnuHelpTopics.Text = "Podręcznik";
 			this.mnuHelpTopics.Click += new System.EventHandler(this.mnuHelpTopics_Click);
 			// 
-			// menuItem7
+			// mnuHelp1
 			// 
-			this.menuItem7.Text = "-";
+			this.mnuHelp1.Text = "-";
 			// 
 			// mnuHelpAbout
 			// 
@@ -1779,9 +1779,9 @@ namespace FinanceMobile
 			this.pnlPaymentTitle.Controls.Add(this.btnPaymentTitleClose);
 			this.pnlPaymentTitle.Controls.Add(this.chkPaymentTitleExpense);
 			this.pnlPaymentTitle.Controls.Add(this.lblPaymentTitleValue);
-			this.pnlPaymentTitle.Controls.Add(this.label2);
+			this.pnlPaymentTitle.Controls.Add(this.lblPaymentTitleValue2);
 			this.pnlPaymentTitle.Controls.Add(this.txtPaymentTitleValue2);
-			this.pnlPaymentTitle.Controls.Add(this.label3);
+			this.pnlPaymentTitle.Controls.Add(this.lblPaymentTitleValue1);
 			this.pnlPaymentTitle.Controls.Add(this.txtPaymentTitleValue1);
 			this.pnlPaymentTitle.Controls.Add(this.lblPaymentTitleContact);
 			this.pnlPaymentTitle.Controls.Add(this.txtPaymentTitleContact);
@@ -1822,13 +1822,13 @@ namespace FinanceMobile
 			this.lblPaymentTitleValue.Size = new System.Drawing.Size(92, 20);
 			this.lblPaymentTitleValue.Text = "Kwota płatności:";
 			// 
-			// label2
+			// lblPaymentTitleValue2
 			// 
-			this.label2.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-			this.label2.Location = new System.Drawing.Point(218, 160);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(14, 20);
-			this.label2.Text = "gr";
+			this.lblPaymentTitleValue2.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+			this.lblPaymentTitleValue2.Location = new System.Drawing.Point(218, 160);
+			this.lblPaymentTitleValue2.Name = "lblPaymentTitleValue2";
+			this.lblPaymentTitleValue2.Size = new System.Drawing.Size(14, 20);
+			this.lblPaymentTitleValue2.Text = "gr";
 			// 
 			// txtPaymentTitleValue2
 			// 
@@ -1843,13 +1843,13 @@ namespace FinanceMobile
 																				0,
 																				0});
 			// 
-			// label3
+			// lblPaymentTitleValue1
 			// 
-			this.label3.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-			this.label3.Location = new System.Drawing.Point(160, 160);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(12, 20);
-			this.label3.Text = "zł";
+			this.lblPaymentTitleValue1.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+			this.lblPaymentTitleValue1.Location = new System.Drawing.Point(160, 160);
+			this.lblPaymentTitleValue1.Name = "lblPaymentTitleValue1";
+			this.lblPaymentTitleValue1.Size = new System.Drawing.Size(12, 20);
+			this.lblPaymentTitleValue1.Text = "zł";
 			// 
 			// txtPaymentTitleValue1
 			// 
