@@ -87,8 +87,8 @@ namespace FinanceMobile
 			// na podstawie okreslonej w zapytaniu tableli i rekordu
 			theTarget.Items.Clear();
 			theTarget.BeginUpdate();
-			foreach (DataRow thePayment in theDatabase.Tables[theTableName].Rows)
-				theTarget.Items.Add(thePayment[theFieldName]);
+			foreach (DataRow eRow in theDatabase.Tables[theTableName].Rows)
+				theTarget.Items.Add(eRow[theFieldName]);
 			theTarget.EndUpdate();
 			return true;
 		}
