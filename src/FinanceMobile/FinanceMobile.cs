@@ -1020,10 +1020,9 @@ namespace FinanceMobile
 				intValue1 = Convert.ToInt32(Math.Abs(theValue1.Value));
 				intValue2 = Convert.ToInt32(Math.Abs(theValue2.Value));			
 			}
-			decimal intDecValue1 = (decimal)intValue1;
-			decimal intDecValue2 = (decimal.Divide(intValue2,100));
-			decimal decComposed = intDecValue1 + intDecValue2;
-			return decComposed;
+			decimal intDecValue1 = intValue1;
+			decimal intDecValue2 = decimal.Divide(intValue2,100);
+			return intDecValue1 + intDecValue2;
 		}
 
 		public static bool DecomposeValue(string theValue, NumericUpDown theValue1, NumericUpDown theValue2, CheckBox theExpense)
