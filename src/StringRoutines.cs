@@ -6,8 +6,7 @@ namespace Zenlaza
     {
         public static string EscapeString(string strString, char strEscapeCharacter)
         {
-            string characterString = (strEscapeCharacter).ToString();
-            return strString.Replace(characterString, "\\" + strEscapeCharacter);
+            return strString.Replace(strEscapeCharacter.ToString(), "\\" + strEscapeCharacter);
         }
 
         public static string AppendQuotes(string strString)

@@ -11,8 +11,7 @@ namespace Zenlaza
 
         public static string GetVersionInfo()
         {
-            Assembly dotNETassembly = Assembly.GetExecutingAssembly();
-            return dotNETassembly.GetName().Version.ToString();
+            return Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
     }
 }

@@ -6,26 +6,17 @@ namespace Zenlaza.DialogRoutines
     {
         public static void ShowInformation(string strTitle, string strMessage)
         {
-            MessageBoxButtons buttonsOK = MessageBoxButtons.OK;
-            MessageBoxIcon iconInformation = MessageBoxIcon.Information;
-
-            MessageBox.Show(strMessage, strTitle, buttonsOK, iconInformation, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
 
         public static void ShowWarning(string strTitle, string strMessage)
         {
-            MessageBoxButtons buttonsOK = MessageBoxButtons.OK;
-            MessageBoxIcon iconWarning = MessageBoxIcon.Warning;
-
-            MessageBox.Show(strMessage, strTitle, buttonsOK, iconWarning, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
         public static void ShowError(string strTitle, string strMessage)
         {
-            MessageBoxButtons buttonsOK = MessageBoxButtons.OK;
-            MessageBoxIcon iconError = MessageBoxIcon.Error;
-
-            MessageBox.Show(strMessage, strTitle, buttonsOK, iconError, MessageBoxDefaultButton.Button1);
+            MessageBox.Show(strMessage, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
         }
 
         public static bool ShowQuestion(string strTitle, string strMessage, QuestionType qtpType, DefaultButton dfbButton)
@@ -40,8 +31,7 @@ namespace Zenlaza.DialogRoutines
             if (dfbButton == DefaultButton.dbSecond) mbdButton = MessageBoxDefaultButton.Button2;
 
             DialogResult dlrUser;
-            MessageBoxIcon iconQuestion = MessageBoxIcon.Question;
-            dlrUser = MessageBox.Show(strMessage, strTitle, btsType, iconQuestion, mbdButton);
+            dlrUser = MessageBox.Show(strMessage, strTitle, btsType, MessageBoxIcon.Question, mbdButton);
 
             switch (qtpType)
             {
