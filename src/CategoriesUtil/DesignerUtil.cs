@@ -8,7 +8,7 @@ namespace CategoriesUtil
 	/// </summary>
 	public class DesignerUtil
 	{
-		// Sprawdzenie czy nazwa zasemu Assembly konczy sie indeksem tokenizera bibliotek
+		// Sprawdzenie czy nazwa zestawu Assembly konczy sie tokenem klucza publicznego (PublicKeyToken) bibliotek
 		public static Boolean IsDesignTime()
 		{
 		   Assembly theAssembly = typeof(int).Assembly;
@@ -20,7 +20,7 @@ namespace CategoriesUtil
 			return false;
 		}
 
-		// Sprawdzenie czy nazwa zasemu Assembly konczy sie indeksem tokenizera bibliotek
+		// Sprawdzenie czy nazwa zestawu Assembly konczy sie tokenem klucza publicznego (PublicKeyToken) bibliotek
 		public static Boolean IsRunTime()
 		{
 			Assembly theAssembly = typeof(int).Assembly;
