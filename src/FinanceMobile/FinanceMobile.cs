@@ -1021,7 +1021,7 @@ namespace FinanceMobile
 				intValue2 = Convert.ToInt32(Math.Abs(theValue2.Value));			
 			}
 			decimal intDecValue1 = intValue1;
-			decimal intDecValue2 = decimal.Divide(intValue2,100);
+			decimal intDecValue2 = (decimal.Divide(intValue2,100));
 			return intDecValue1 + intDecValue2;
 		}
 
